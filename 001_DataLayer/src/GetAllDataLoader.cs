@@ -16,11 +16,11 @@ namespace DataLayer
         {
             using (var nWindCtx = new NorthwindEntities())
             {
-                IQueryable<DataToDisplay> query;
                 // Orders with no ShippedDate are excluded before .Value is read; each requested
                 // year appears only if it has shipped orders, and groups come back in ascending
                 // year order.
-                query = from ord in nWindCtx.Orders
+                IQueryable<DataToDisplay> query =
+                        from ord in nWindCtx.Orders
                         where ord.ShippedDate != null && years.Contains(ord.ShippedDate.Value.Year)
                         group ord by ord.ShippedDate.Value.Year into grp
                         orderby grp.Key
@@ -44,8 +44,7 @@ namespace DataLayer
                 // The query runs here, inside the using block; once the context is disposed the
                 // query can no longer be executed, so it must be materialized before returning. An
                 // empty years collection yields no groups and an empty list.
-                var results = await query.ToListAsync();
-                return results;
+                return await query.ToListAsync();
             }
         }
         #endregion public methods
